@@ -23,7 +23,7 @@ namespace SPIIPLUSCOM450Lib
 			// FindConnectionPoint reports failure through an exception from the interop call, so a
 			// container without this interface throws here before any field changes.
 			m_ConnectionPointContainer.FindConnectionPoint(ref _uuid, out pConnectionPoint);
-			m_ConnectionPoint = (IConnectionPoint)pConnectionPoint;
+			m_ConnectionPoint = pConnectionPoint;
 			// Each later add appends one helper per subscribed handler, across all event kinds.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
