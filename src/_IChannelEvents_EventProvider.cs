@@ -19,7 +19,7 @@ namespace SPIIPLUSCOM450Lib
 		private void Init()
 		{
 			IConnectionPoint pConnectionPoint = null;
-			Guid _uuid = new Guid(0xD5D9738B, 0xB337, 0x4E6F, 0xB3, 0xF5, 0x8E, 0x81, 0xDB, 0xEC, 0x15, 0x53);
+			Guid _uuid = typeof(_IChannelEvents).GUID;
 			// FindConnectionPoint reports failure through an exception from the interop call, so a
 			// container without this interface throws here before any field changes.
 			m_ConnectionPointContainer.FindConnectionPoint(ref _uuid, out pConnectionPoint);
